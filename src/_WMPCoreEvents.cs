@@ -82,4 +82,27 @@ namespace WMPLib
 	public delegate void _WMPCoreEvents_ModeChangeEventHandler(string e, bool g);
 	public delegate void _WMPCoreEvents_MediaErrorEventHandler(object e);
 	public delegate void _WMPCoreEvents_OpenPlaylistSwitchEventHandler(object e);
+
+	/// <summary>
+	/// Connects a new sink to the player's connection point for these events, and disconnects it
+	/// again on Dispose. The application assigns its handlers on m_Sink.
+	/// </summary>
+	public sealed class _WMPCoreEvents_EventProvider : IDisposable
+	{
+		private IConnectionPoint m_ConnectionPoint;
+		public readonly _WMPCoreEvents_SinkHelper m_Sink;
+
+		public _WMPCoreEvents_EventProvider(object player)
+		{
+			Guid iid = typeof(_WMPCoreEvents).GUID;
+			((IConnectionPointContainer)player).FindConnectionPoint(ref iid, out m_ConnectionPoint);
+			m_Sink = new _WMPCoreEvents_SinkHelper();
+			m_ConnectionPoint.Advise(m_Sink, out m_Sink.m_dwCookie);
+		}
+
+		public void Dispose()
+		{
+			m_ConnectionPoint.Unadvise(m_Sink.m_dwCookie);
+		}
+	}
 }

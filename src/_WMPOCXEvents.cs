@@ -137,4 +137,27 @@ namespace WMPLib
 	public delegate void _WMPOCXEvents_ModeChangeEventHandler(System.String e, System.Boolean g);
 	public delegate void _WMPOCXEvents_MediaErrorEventHandler(System.Object e);
 	public delegate void _WMPOCXEvents_OpenPlaylistSwitchEventHandler(System.Object e);
+
+	/// <summary>
+	/// Connects a new sink to the player's connection point for these events, and disconnects it
+	/// again on Dispose. The application assigns its handlers on m_Sink.
+	/// </summary>
+	public sealed class _WMPOCXEvents_EventProvider : IDisposable
+	{
+		private IConnectionPoint m_ConnectionPoint;
+		public readonly _WMPOCXEvents_SinkHelper m_Sink;
+
+		public _WMPOCXEvents_EventProvider(System.Object player)
+		{
+			System.Guid iid = typeof(_WMPOCXEvents).GUID;
+			((IConnectionPointContainer)player).FindConnectionPoint(ref iid, out m_ConnectionPoint);
+			m_Sink = new _WMPOCXEvents_SinkHelper();
+			m_ConnectionPoint.Advise(m_Sink, out m_Sink.m_dwCookie);
+		}
+
+		public void Dispose()
+		{
+			m_ConnectionPoint.Unadvise(m_Sink.m_dwCookie);
+		}
+	}
 }
